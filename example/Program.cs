@@ -52,7 +52,7 @@ namespace TimeLapseTool.Example {
             Call("UpdateReport", () => client.UpdateReport(1, "a", "b", "c", "d", true));
             var completed = new ManualResetEvent(false);
             client.SaveReportCompleted += (sender, e) => {
-                Console.WriteLine("SaveReportAsync: " + (e.Error == null ? (object)e.Result : e.Error.Message));
+                Console.WriteLine("SaveReportAsync: " + (e.Error == null ? e.Result.ToString() : Describe(e.Error)));
                 completed.Set();
             };
             client.SaveReportAsync(1, "a", "b", "c", "d", data, "t");
@@ -65,8 +65,11 @@ namespace TimeLapseTool.Example {
                 Console.WriteLine(operation + ": " + call());
             }
             catch (Exception e) {
-                Console.WriteLine(operation + ": " + e.Message);
+                Console.WriteLine(operation + ": " + Describe(e));
             }
         }
+
+        private static string Describe(Exception error)
+            => error.GetType().Name + ": " + error.Message;
     }
 }
