@@ -154,15 +154,15 @@ namespace JalneVan.Reporter.AppService {
             int a = ((int)(inValues[0]));
             string b = ((string)(inValues[1]));
             string c = ((string)(inValues[2]));
-            string d = ((string)(inValues[3]));
-            string e = ((string)(inValues[4]));
-            byte[] f = ((byte[])(inValues[5]));
-            byte[] g = ((byte[])(inValues[6]));
-            bool h = ((bool)(inValues[7]));
-            string[] i = ((string[])(inValues[8]));
-            string[] j = ((string[])(inValues[9]));
-            string k = ((string)(inValues[10]));
-            return this.BeginV(a, b, c, d, e, f, g, h, i, j, k, callback, asyncState);
+            string e = ((string)(inValues[3]));
+            string f = ((string)(inValues[4]));
+            byte[] g = ((byte[])(inValues[5]));
+            byte[] h = ((byte[])(inValues[6]));
+            bool i = ((bool)(inValues[7]));
+            string[] j = ((string[])(inValues[8]));
+            string[] k = ((string[])(inValues[9]));
+            string t = ((string)(inValues[10]));
+            return this.BeginV(a, b, c, e, f, g, h, i, j, k, t, callback, asyncState);
         }
         
         private object[] OnEndValidateReport(System.IAsyncResult result) {
@@ -221,16 +221,16 @@ namespace JalneVan.Reporter.AppService {
         }
         
         private System.IAsyncResult OnBeginExportReport(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            int a = ((int)(inValues[0]));
-            string b = ((string)(inValues[1]));
-            string c = ((string)(inValues[2]));
-            string d = ((string)(inValues[3]));
-            string e = ((string)(inValues[4]));
-            byte[] f = ((byte[])(inValues[5]));
-            string g = ((string)(inValues[6]));
-            bool h = ((bool)(inValues[7]));
-            byte[] i = ((byte[])(inValues[8]));
-            return this.BeginE(a, b, c, d, e, f, g, h, i, callback, asyncState);
+            int p = ((int)(inValues[0]));
+            string t = ((string)(inValues[1]));
+            string l = ((string)(inValues[2]));
+            string e = ((string)(inValues[3]));
+            string v = ((string)(inValues[4]));
+            byte[] a = ((byte[])(inValues[5]));
+            string u = ((string)(inValues[6]));
+            bool c = ((bool)(inValues[7]));
+            byte[] f = ((byte[])(inValues[8]));
+            return this.BeginE(p, t, l, e, v, a, u, c, f, callback, asyncState);
         }
         
         private object[] OnEndExportReport(System.IAsyncResult result) {
@@ -286,13 +286,13 @@ namespace JalneVan.Reporter.AppService {
         }
         
         private System.IAsyncResult OnBeginUpdateReport(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            int a = ((int)(inValues[0]));
-            string b = ((string)(inValues[1]));
-            string c = ((string)(inValues[2]));
-            string d = ((string)(inValues[3]));
-            string e = ((string)(inValues[4]));
+            int p = ((int)(inValues[0]));
+            string a = ((string)(inValues[1]));
+            string b = ((string)(inValues[2]));
+            string c = ((string)(inValues[3]));
+            string d = ((string)(inValues[4]));
             bool f = ((bool)(inValues[5]));
-            return this.BeginU(a, b, c, d, e, f, callback, asyncState);
+            return this.BeginU(p, a, b, c, d, f, callback, asyncState);
         }
         
         private object[] OnEndUpdateReport(System.IAsyncResult result) {
@@ -346,14 +346,14 @@ namespace JalneVan.Reporter.AppService {
         }
         
         private System.IAsyncResult OnBeginSaveReport(object[] inValues, System.AsyncCallback callback, object asyncState) {
-            int a = ((int)(inValues[0]));
-            string b = ((string)(inValues[1]));
-            string c = ((string)(inValues[2]));
-            string d = ((string)(inValues[3]));
-            string e = ((string)(inValues[4]));
-            byte[] f = ((byte[])(inValues[5]));
-            string g = ((string)(inValues[6]));
-            return this.BeginS(a, b, c, d, e, f, g, callback, asyncState);
+            int p = ((int)(inValues[0]));
+            string a = ((string)(inValues[1]));
+            string b = ((string)(inValues[2]));
+            string c = ((string)(inValues[3]));
+            string d = ((string)(inValues[4]));
+            byte[] g = ((byte[])(inValues[5]));
+            string t = ((string)(inValues[6]));
+            return this.BeginS(p, a, b, c, d, g, t, callback, asyncState);
         }
         
         private object[] OnEndSaveReport(System.IAsyncResult result) {
