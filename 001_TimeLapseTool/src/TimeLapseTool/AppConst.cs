@@ -68,28 +68,28 @@ namespace TimeLapseTool {
         /// </summary>
         /// <returns> The path to the folder. </returns>
         private static string BuildAppDataPath() {
-            string myDocs;
+            string folder;
             try {
                 // First try to determine appdata\local, since this is where new files should be stored. 
                 // Grab the LocalApplicationData folder. This is typically the user's local AppData\Local folder, but that is 
                 // unreliable in all situations.
-                myDocs = System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData);
+                folder = System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData);
                 // Grab the full file path to prevent issues
-                myDocs = Path.GetFullPath(myDocs);
+                folder = Path.GetFullPath(folder);
                 // check that the direcotry exists, if so return the directory path
-                if (Directory.Exists(myDocs)) {
+                if (Directory.Exists(folder)) {
                     // Only returned when the local application data folder exists; any exception
                     // or a missing folder drops through to the fallback below.
-                    return Path.Combine(myDocs, BaseAppDataFolder);
+                    return Path.Combine(folder, BaseAppDataFolder);
                 }
             }
             catch {
             }
             // Fall back to the user's profile folder if that fails.
-            myDocs = System.Environment.GetFolderPath(System.Environment.SpecialFolder.UserProfile);
+            folder = System.Environment.GetFolderPath(System.Environment.SpecialFolder.UserProfile);
             // Falls back to the profile folder plus the application name, not BaseAppDataFolder,
             // so files land in a different subfolder than the primary path.
-            return Path.GetFullPath(Path.Combine(myDocs, ApplicationName));
+            return Path.GetFullPath(Path.Combine(folder, ApplicationName));
         }
         
         /// <summary>
